@@ -45,8 +45,7 @@ namespace UnityEngine {
 	}
 
 	public static class Random {
-		static System.Random random = new System.Random();
-		public static int Range(int min, int max) => random.Next(min, max);
+		public static int Range(int min, int max) => System.Random.Shared.Next(min, max);
 	}
 
 	public struct Vector3 {

@@ -83,7 +83,7 @@ UpdateRewarded();
     	print("update interstitial");
     	// counter and nextCounter both start at 0, so the first call always shows. After that, an
     	// ad shows every third call or once 180 seconds have passed.
-    	if (counter==nextCounter || !(Time.time<=timerInter)){
+    	if (counter==nextCounter || Time.time>timerInter){
     		ShowInterstitial();
     		RequestInterstitial();
     		timerInter=Time.time+180;

@@ -11,7 +11,7 @@ public class AdsControllerTests {
 	[InlineData("watch;state game", "items [item0]")]
 	[InlineData("inter;inter;inter;inter;inter;wait 181;inter", "interstitials 3")]
 	[InlineData("noads;state pause", "banner False")]
-	public void Job(string lines, string status) {
+	public void FramesEndInStatus(string lines, string status) {
 		Globals.noads = AdsController.oldNoAds = false;
 		Globals.gameState = State.menu;
 		Globals.gameCounter = Globals.coins = 0;
